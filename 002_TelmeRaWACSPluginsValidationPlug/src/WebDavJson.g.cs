@@ -14,6 +14,10 @@ namespace TelmeRa.WACS.Plugins.ValidationPlugins.Http
     {
         private JsonTypeInfo<global::System.Nullable<bool>>? _NullableBoolean;
 
+        private static readonly JsonSerializerOptions s_defaultOptions = new()
+        {
+        };
+
         /// <summary>
         /// Defines the source generated JSON serialization contract metadata for a given type.
         /// </summary>
@@ -25,10 +29,6 @@ namespace TelmeRa.WACS.Plugins.ValidationPlugins.Http
         /// The source-generated options associated with this context.
         /// </summary>
         protected override JsonSerializerOptions? GeneratedSerializerOptions { get; } = s_defaultOptions;
-
-        private static readonly JsonSerializerOptions s_defaultOptions = new()
-        {
-        };
 
         [ExcludeFromCodeCoverage]
         public WebDavJson(TelmeRa.WACS.Services.Serialization.WacsJsonPluginsOptionsFactory optionsFactory) : base(optionsFactory.Options)
