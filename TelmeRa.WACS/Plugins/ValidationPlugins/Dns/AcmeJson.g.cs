@@ -11,7 +11,7 @@ namespace TelmeRa.WACS.Plugins.ValidationPlugins.Dns
     {
         private readonly static global::System.Text.Json.JsonSerializerOptions s_defaultOptions = new global::System.Text.Json.JsonSerializerOptions();
 
-        private const global::System.Reflection.BindingFlags PublicInstanceBindingFlags = global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public;
+        private const global::System.Reflection.BindingFlags InstanceMemberBindingFlags = global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public;
 
         public static global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.AcmeJson Default { get; } =
             new global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.AcmeJson(new global::System.Text.Json.JsonSerializerOptions(s_defaultOptions));
@@ -40,7 +40,7 @@ namespace TelmeRa.WACS.Plugins.ValidationPlugins.Dns
                     ObjectWithParameterizedConstructorCreator = null,
                     PropertyMetadataInitializer = _ => AcmeOptionsPropInit(options),
                     ConstructorParameterMetadataInitializer = null,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.AcmeOptions).GetConstructor(PublicInstanceBindingFlags, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.AcmeOptions).GetConstructor(InstanceMemberBindingFlags, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
                     SerializeHandler = AcmeOptionsSerializeHandler,
                 };
 
@@ -71,7 +71,7 @@ namespace TelmeRa.WACS.Plugins.ValidationPlugins.Dns
                 NumberHandling = null,
                 PropertyName = "BaseUri",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.AcmeOptions).GetProperty("BaseUri", PublicInstanceBindingFlags, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.AcmeOptions).GetProperty("BaseUri", InstanceMemberBindingFlags, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info0);
@@ -91,7 +91,7 @@ namespace TelmeRa.WACS.Plugins.ValidationPlugins.Dns
                 NumberHandling = null,
                 PropertyName = "Plugin",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Services.Serialization.PluginOptionsBase).GetProperty("Plugin", PublicInstanceBindingFlags, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Services.Serialization.PluginOptionsBase).GetProperty("Plugin", InstanceMemberBindingFlags, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info1);
@@ -109,7 +109,7 @@ namespace TelmeRa.WACS.Plugins.ValidationPlugins.Dns
 
             writer.WriteStartObject();
             writer.WriteString(PropName_BaseUri, value.BaseUri);
-            writer.WriteString(PropName_Plugin, ((global::TelmeRa.WACS.Services.Serialization.PluginOptionsBase)value).Plugin);
+            writer.WriteString(PropName_Plugin, value.Plugin);
             writer.WriteEndObject();
         }
 
@@ -130,7 +130,7 @@ namespace TelmeRa.WACS.Plugins.ValidationPlugins.Dns
                     ObjectWithParameterizedConstructorCreator = null,
                     PropertyMetadataInitializer = _ => RegisterResponsePropInit(options),
                     ConstructorParameterMetadataInitializer = null,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.RegisterResponse).GetConstructor(PublicInstanceBindingFlags, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.RegisterResponse).GetConstructor(InstanceMemberBindingFlags, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
                     SerializeHandler = RegisterResponseSerializeHandler,
                 };
 
@@ -161,7 +161,7 @@ namespace TelmeRa.WACS.Plugins.ValidationPlugins.Dns
                 NumberHandling = null,
                 PropertyName = "UserName",
                 JsonPropertyName = "username",
-                AttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.RegisterResponse).GetProperty("UserName", PublicInstanceBindingFlags, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.RegisterResponse).GetProperty("UserName", InstanceMemberBindingFlags, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info0);
@@ -183,7 +183,7 @@ namespace TelmeRa.WACS.Plugins.ValidationPlugins.Dns
                 NumberHandling = null,
                 PropertyName = "Password",
                 JsonPropertyName = "password",
-                AttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.RegisterResponse).GetProperty("Password", PublicInstanceBindingFlags, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.RegisterResponse).GetProperty("Password", InstanceMemberBindingFlags, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info1);
@@ -205,7 +205,7 @@ namespace TelmeRa.WACS.Plugins.ValidationPlugins.Dns
                 NumberHandling = null,
                 PropertyName = "Fulldomain",
                 JsonPropertyName = "fulldomain",
-                AttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.RegisterResponse).GetProperty("Fulldomain", PublicInstanceBindingFlags, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.RegisterResponse).GetProperty("Fulldomain", InstanceMemberBindingFlags, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info2);
@@ -227,7 +227,7 @@ namespace TelmeRa.WACS.Plugins.ValidationPlugins.Dns
                 NumberHandling = null,
                 PropertyName = "Subdomain",
                 JsonPropertyName = "subdomain",
-                AttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.RegisterResponse).GetProperty("Subdomain", PublicInstanceBindingFlags, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.RegisterResponse).GetProperty("Subdomain", InstanceMemberBindingFlags, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info3);
@@ -270,7 +270,7 @@ namespace TelmeRa.WACS.Plugins.ValidationPlugins.Dns
                     ObjectWithParameterizedConstructorCreator = null,
                     PropertyMetadataInitializer = _ => UpdateRequestPropInit(options),
                     ConstructorParameterMetadataInitializer = null,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.UpdateRequest).GetConstructor(PublicInstanceBindingFlags, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.UpdateRequest).GetConstructor(InstanceMemberBindingFlags, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
                     SerializeHandler = UpdateRequestSerializeHandler,
                 };
 
@@ -301,7 +301,7 @@ namespace TelmeRa.WACS.Plugins.ValidationPlugins.Dns
                 NumberHandling = null,
                 PropertyName = "Subdomain",
                 JsonPropertyName = "subdomain",
-                AttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.UpdateRequest).GetProperty("Subdomain", PublicInstanceBindingFlags, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.UpdateRequest).GetProperty("Subdomain", InstanceMemberBindingFlags, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info0);
@@ -323,7 +323,7 @@ namespace TelmeRa.WACS.Plugins.ValidationPlugins.Dns
                 NumberHandling = null,
                 PropertyName = "Token",
                 JsonPropertyName = "txt",
-                AttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.UpdateRequest).GetProperty("Token", PublicInstanceBindingFlags, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::TelmeRa.WACS.Plugins.ValidationPlugins.Dns.UpdateRequest).GetProperty("Token", InstanceMemberBindingFlags, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info1);
@@ -409,8 +409,7 @@ namespace TelmeRa.WACS.Plugins.ValidationPlugins.Dns
                 throw new global::System.InvalidOperationException($"The converter '{converter.GetType()}' is not compatible with the type '{type}'.");
             }
 
-            global::System.Text.Json.Serialization.JsonConverterFactory? factory = converter as global::System.Text.Json.Serialization.JsonConverterFactory;
-            if (factory != null)
+            if (converter is global::System.Text.Json.Serialization.JsonConverterFactory factory)
             {
                 converter = factory.CreateConverter(type, options)!;
                 if (converter == null || converter is global::System.Text.Json.Serialization.JsonConverterFactory)
