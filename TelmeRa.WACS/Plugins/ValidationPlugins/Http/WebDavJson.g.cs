@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
-using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.Text.Json.Serialization.Metadata;
@@ -21,9 +20,7 @@ namespace TelmeRa.WACS.Plugins.ValidationPlugins.Http
         /// <summary>
         /// Defines the source generated JSON serialization contract metadata for a given type.
         /// </summary>
-#pragma warning disable CA1861 // Avoid constant arrays as arguments
         public static global::TelmeRa.WACS.Plugins.ValidationPlugins.Http.WebDavJson Default { get; } = new global::TelmeRa.WACS.Plugins.ValidationPlugins.Http.WebDavJson(new JsonSerializerOptions(s_defaultOptions));
-#pragma warning restore CA1861 // Avoid constant arrays as arguments
 
         /// <summary>
         /// The source-generated options associated with this context.
